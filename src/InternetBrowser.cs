@@ -1,0 +1,10 @@
+namespace YouveGotMail {
+    public enum InternetBrowser {
+        None,
+        InternetExplorer,
+        MozillaFirefox,
+        GoogleChrome,
+        AppleSafari,
+        Opera
+    }
+}
